@@ -32,6 +32,8 @@ namespace LMGui
         {
             public int RetCode { get; private set; }
 
+            public FunctionCoeffs InitCoeffs { get; private set; }
+
             public FunctionCoeffs Coeffs { get; private set; }
 
             public Pt[] CalculatedData { get; private set; }
@@ -40,12 +42,14 @@ namespace LMGui
 
             public double SumOfSquares { get; private set; }
 
-            public Result(int retCode, FunctionCoeffs coeffs, Pt[] calculatedData, double r)
+            public Result(int retCode, FunctionCoeffs initCoeffs, FunctionCoeffs coeffs, Pt[] calculatedData, double r, double sumOfSquares)
             {
                 RetCode = retCode;
+                InitCoeffs = initCoeffs;
                 Coeffs = coeffs;
                 CalculatedData = calculatedData;
                 R = r;
+                SumOfSquares = sumOfSquares;
 
             }
         }
@@ -83,12 +87,13 @@ namespace LMGui
             }
         }
 
-        public static Pt[] PrepareCalculatedData(Pt[] sourceData, FunctionCoeffs coeffs, out double r)
+        public static Pt[] PrepareCalculatedData(Pt[] sourceData, FunctionCoeffs coeffs, out double r, out double sos)
         {
             double[] x, y;
             x = new double[sourceData.Length];
             y = new double[sourceData.Length];
             Pt[] calc = new Pt[sourceData.Length];
+            sos = 0;
 
             for (int i = 0; i < sourceData.Length; ++i)
             {
@@ -98,6 +103,7 @@ namespace LMGui
                 y[i] = F(coeffs, sourceData[i].X);
                 calc[i].X = sourceData[i].X;
                 calc[i].Y = y[i];
+                sos += Math.Pow(x[i] - y[i], 2);
             }
             r = alglib.pearsoncorrelation(x, y, sourceData.Length);
 
@@ -116,16 +122,25 @@ namespace LMGui
             alglib.minlmreport rep;
             double r;
 
+            // With no starting coefficients given, a plain guess from the data: a step from the
+            // first Y to the last, centred in the middle, with no slope.
+            if (initCoeffs == null)
+                initCoeffs = new FunctionCoeffs
+                {
+                    Y0 = data[0].Y,
+                    C = 0,
+                    A = data[data.Length - 1].Y - data[0].Y,
+                    B = 1,
+                    X0 = (data[0].X + data[data.Length - 1].X) / 2
+                };
+
             FunctionCoeffs coeffs = CalculateCoeffs(data, method, initCoeffs, out rep);
 
-            double summ = 0;
-            foreach (var pt in Data)
-                summ += Math.Pow(pt.Y - F(coeffs, pt.X), 2);
-
-            Pt[] calculatedData = PrepareCalculatedData(Data, coeffs, out r);
+            double summ;
+            Pt[] calculatedData = PrepareCalculatedData(Data, coeffs, out r, out summ);
 
             // RetCode is ALGLIB's termination type. Positive values mean the fit converged.
-            return new Result(rep.terminationtype, coeffs, calculatedData, r);
+            return new Result(rep.terminationtype, initCoeffs, coeffs, calculatedData, r, summ);
         }
 
         private FunctionCoeffs CalculateCoeffs(Pt[] data, Method method, FunctionCoeffs initCoeffs, out alglib.minlmreport rep)
