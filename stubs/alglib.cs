@@ -95,8 +95,9 @@ public class alglib
 
     private static int TerminationType(NonlinearMinimizationResult result)
     {
-        // -8: the residuals became NaN or infinite.
-        if (double.IsNaN(result.ModelInfoAtMinimum.Value) || double.IsInfinity(result.ModelInfoAtMinimum.Value))
+        // -8: the residuals became NaN or infinite, whether or not the minimiser noticed.
+        double value = result.ModelInfoAtMinimum.Value;
+        if (result.ReasonForExit == ExitCondition.InvalidValues || double.IsNaN(value) || double.IsInfinity(value))
             return -8;
         switch (result.ReasonForExit)
         {
@@ -104,7 +105,6 @@ public class alglib
             case ExitCondition.RelativeGradient:
             case ExitCondition.AbsoluteGradient: return 4;
             case ExitCondition.ExceedIterations: return 5;
-            case ExitCondition.InvalidValues: return -8;
             default: return 1;
         }
     }
