@@ -42,6 +42,15 @@ namespace MinLMExplorer.Tests
             Assert.Equal(Made.X0, result.Coeffs.X0, 4);
             Assert.Equal(1, result.R, 6);
             Assert.Equal(0, result.SumOfSquares, 6);
+
+            // One point moved by 1: the fit no longer matches exactly, and its sum of squares is kept.
+            var data = MadeData();
+            data[5].Y += 1;
+            result = new LMProcessor().Calculate(data, method, start);
+            double r, sos;
+            LMProcessor.PrepareCalculatedData(data, result.Coeffs, out r, out sos);
+            Assert.True(sos > 0.1);
+            Assert.Equal(sos, result.SumOfSquares, 10);
         }
 
         [Fact]

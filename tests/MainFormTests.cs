@@ -102,6 +102,13 @@ namespace MinLMExplorer.Tests
                 Assert.Equal("3,5000", Find<TextBox>(form, "AInitTextBox").Text);
                 Assert.Equal("0,0000", Find<TextBox>(form, "Y0InitTextBox").Text);
                 AssertCoeffs(form, "TextBox", 4, 0.8, 0.05, 14, 1);
+
+                // Under a culture with a decimal dot a typed start is read with the dot too.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Find<ListBox>(form, "DataListBox").SelectedIndex = 1;
+                Find<TextBox>(form, "AInitTextBox").Text = "-3.5";
+                Find<Button>(form, "CalculateBbutton").PerformClick();
+                Assert.Equal("-3.5000", Find<TextBox>(form, "AInitTextBox").Text);
             }
         }
 
@@ -123,6 +130,12 @@ namespace MinLMExplorer.Tests
                 Assert.Equal(string.Empty, Find<TextBox>(form, "TTTtextBox").Text);
                 Assert.Equal(1, Number(form, "RTextBox"), 3);
                 Assert.Equal(30, Number(form, "SOSTextBox"), 1);
+
+                // Under a culture with a decimal dot the coefficients a fit shows read back as shown.
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Find<ListBox>(form, "DataListBox").SelectedIndex = 1;
+                Find<Button>(form, "DrawButton").PerformClick();
+                Assert.Equal(0, Number(form, "SOSTextBox"), 3);
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.Linq;
 using System.IO;
 using System.Windows.Forms;
@@ -130,15 +131,15 @@ namespace MinLMExplorer
 
             try
             {
-                // Dots become commas so that a value typed with a dot still parses where the
-                // decimal separator is a comma. An empty box counts as 0. If one box fails to
-                // parse, a message is shown and the later fields keep the values they had at
-                // construction.
-                result.Y0 = (Y0TextBox.Text == string.Empty) ? 0.0 : double.Parse(Y0TextBox.Text.Replace('.', ','));
-                result.C = (CTextBox.Text == string.Empty) ? 0.0 : double.Parse(CTextBox.Text.Replace('.', ','));
-                result.A = (ATextBox.Text == string.Empty) ? 0.0 : double.Parse(ATextBox.Text.Replace('.', ','));
-                result.B = (BTextBox.Text == string.Empty) ? 0.0 : double.Parse(BTextBox.Text.Replace('.', ','));
-                result.X0 = (X0TextBox.Text == string.Empty) ? 0.0 : double.Parse(X0TextBox.Text.Replace('.', ','));
+                // Dots become the culture's decimal separator so that a value typed with a dot
+                // still parses where the decimal separator is a comma. An empty box counts as 0.
+                // If one box fails to parse, a message is shown and the later fields keep the
+                // values they had at construction.
+                result.Y0 = (Y0TextBox.Text == string.Empty) ? 0.0 : double.Parse(Y0TextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.C = (CTextBox.Text == string.Empty) ? 0.0 : double.Parse(CTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.A = (ATextBox.Text == string.Empty) ? 0.0 : double.Parse(ATextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.B = (BTextBox.Text == string.Empty) ? 0.0 : double.Parse(BTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.X0 = (X0TextBox.Text == string.Empty) ? 0.0 : double.Parse(X0TextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
             }
             catch (Exception ex)
             {
@@ -155,11 +156,11 @@ namespace MinLMExplorer
             try
             {
                 // The starting-coefficient boxes follow the same parsing rules as the fitted ones.
-                result.Y0 = (Y0InitTextBox.Text == string.Empty) ? 0.0 : double.Parse(Y0InitTextBox.Text.Replace('.', ','));
-                result.C = (CInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(CInitTextBox.Text.Replace('.', ','));
-                result.A = (AInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(AInitTextBox.Text.Replace('.', ','));
-                result.B = (BInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(BInitTextBox.Text.Replace('.', ','));
-                result.X0 = (X0InitTextBox.Text == string.Empty) ? 0.0 : double.Parse(X0InitTextBox.Text.Replace('.', ','));
+                result.Y0 = (Y0InitTextBox.Text == string.Empty) ? 0.0 : double.Parse(Y0InitTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.C = (CInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(CInitTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.A = (AInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(AInitTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.B = (BInitTextBox.Text == string.Empty) ? 0.0 : double.Parse(BInitTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
+                result.X0 = (X0InitTextBox.Text == string.Empty) ? 0.0 : double.Parse(X0InitTextBox.Text.Replace(".", NumberFormatInfo.CurrentInfo.NumberDecimalSeparator));
             }
             catch (Exception ex)
             {
@@ -218,7 +219,7 @@ namespace MinLMExplorer
             MaxYLabel.Text = max.ToString("f1");
             MinYLabel.Text = min.ToString("f1");
 
-            int middleY = (int) Math.Round(middle*ratioY + GraphPanel.Size.Height/2);
+            int middleY = GraphPanel.Size.Height/2;
             g.DrawLine(penMiddle, 0, middleY, GraphPanel.Size.Width - 1, middleY);
 
             bool isFirstPoint = true;
@@ -272,6 +273,13 @@ namespace MinLMExplorer
                     prevY = y;
                 }
             }
+
+            penMiddle.Dispose();
+            pen2.Dispose();
+            pen1.Dispose();
+            PenCalculated.Dispose();
+            PenSource.Dispose();
+            g.Dispose();
         }
 
         /// <summary>
