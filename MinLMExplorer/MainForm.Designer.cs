@@ -20,9 +20,9 @@ namespace MinLMExplorer
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.FileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.openToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.ResultsGgroupBox = new System.Windows.Forms.GroupBox();
+            this.ResultsGroupBox = new System.Windows.Forms.GroupBox();
             this.DrawButton = new System.Windows.Forms.Button();
-            this.CalculateBbutton = new System.Windows.Forms.Button();
+            this.CalculateButton = new System.Windows.Forms.Button();
             this.SOSTextBox = new System.Windows.Forms.TextBox();
             this.label12 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
@@ -49,7 +49,7 @@ namespace MinLMExplorer
             this.label2 = new System.Windows.Forms.Label();
             this.RTextBox = new System.Windows.Forms.TextBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.TTTtextBox = new System.Windows.Forms.TextBox();
+            this.RetCodeTextBox = new System.Windows.Forms.TextBox();
             this.GraphPanel = new System.Windows.Forms.Panel();
             this.MaxYLabel = new System.Windows.Forms.Label();
             this.MinYLabel = new System.Windows.Forms.Label();
@@ -61,7 +61,7 @@ namespace MinLMExplorer
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.menuStrip1.SuspendLayout();
-            this.ResultsGgroupBox.SuspendLayout();
+            this.ResultsGroupBox.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.groupBox1.SuspendLayout();
             this.SuspendLayout();
@@ -91,44 +91,44 @@ namespace MinLMExplorer
             this.openToolStripMenuItem.Size = new System.Drawing.Size(100, 22);
             this.openToolStripMenuItem.Text = "Open";
             // 
-            // ResultsGgroupBox
+            // ResultsGroupBox
             // 
-            this.ResultsGgroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.ResultsGgroupBox.Controls.Add(this.DrawButton);
-            this.ResultsGgroupBox.Controls.Add(this.CalculateBbutton);
-            this.ResultsGgroupBox.Controls.Add(this.SOSTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label12);
-            this.ResultsGgroupBox.Controls.Add(this.label11);
-            this.ResultsGgroupBox.Controls.Add(this.label10);
-            this.ResultsGgroupBox.Controls.Add(this.X0InitTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.DataListBox);
-            this.ResultsGgroupBox.Controls.Add(this.AInitTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.CInitTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.MethodComboBox);
-            this.ResultsGgroupBox.Controls.Add(this.label9);
-            this.ResultsGgroupBox.Controls.Add(this.BInitTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label8);
-            this.ResultsGgroupBox.Controls.Add(this.label7);
-            this.ResultsGgroupBox.Controls.Add(this.X0TextBox);
-            this.ResultsGgroupBox.Controls.Add(this.Y0InitTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label6);
-            this.ResultsGgroupBox.Controls.Add(this.BTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label5);
-            this.ResultsGgroupBox.Controls.Add(this.ATextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label4);
-            this.ResultsGgroupBox.Controls.Add(this.CTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label3);
-            this.ResultsGgroupBox.Controls.Add(this.Y0TextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label2);
-            this.ResultsGgroupBox.Controls.Add(this.RTextBox);
-            this.ResultsGgroupBox.Controls.Add(this.label1);
-            this.ResultsGgroupBox.Controls.Add(this.TTTtextBox);
-            this.ResultsGgroupBox.Location = new System.Drawing.Point(12, 71);
-            this.ResultsGgroupBox.Name = "ResultsGgroupBox";
-            this.ResultsGgroupBox.Size = new System.Drawing.Size(432, 190);
-            this.ResultsGgroupBox.TabIndex = 3;
-            this.ResultsGgroupBox.TabStop = false;
-            this.ResultsGgroupBox.Text = "Параметры";
+            this.ResultsGroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.ResultsGroupBox.Controls.Add(this.DrawButton);
+            this.ResultsGroupBox.Controls.Add(this.CalculateButton);
+            this.ResultsGroupBox.Controls.Add(this.SOSTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label12);
+            this.ResultsGroupBox.Controls.Add(this.label11);
+            this.ResultsGroupBox.Controls.Add(this.label10);
+            this.ResultsGroupBox.Controls.Add(this.X0InitTextBox);
+            this.ResultsGroupBox.Controls.Add(this.DataListBox);
+            this.ResultsGroupBox.Controls.Add(this.AInitTextBox);
+            this.ResultsGroupBox.Controls.Add(this.CInitTextBox);
+            this.ResultsGroupBox.Controls.Add(this.MethodComboBox);
+            this.ResultsGroupBox.Controls.Add(this.label9);
+            this.ResultsGroupBox.Controls.Add(this.BInitTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label8);
+            this.ResultsGroupBox.Controls.Add(this.label7);
+            this.ResultsGroupBox.Controls.Add(this.X0TextBox);
+            this.ResultsGroupBox.Controls.Add(this.Y0InitTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label6);
+            this.ResultsGroupBox.Controls.Add(this.BTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label5);
+            this.ResultsGroupBox.Controls.Add(this.ATextBox);
+            this.ResultsGroupBox.Controls.Add(this.label4);
+            this.ResultsGroupBox.Controls.Add(this.CTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label3);
+            this.ResultsGroupBox.Controls.Add(this.Y0TextBox);
+            this.ResultsGroupBox.Controls.Add(this.label2);
+            this.ResultsGroupBox.Controls.Add(this.RTextBox);
+            this.ResultsGroupBox.Controls.Add(this.label1);
+            this.ResultsGroupBox.Controls.Add(this.RetCodeTextBox);
+            this.ResultsGroupBox.Location = new System.Drawing.Point(12, 71);
+            this.ResultsGroupBox.Name = "ResultsGroupBox";
+            this.ResultsGroupBox.Size = new System.Drawing.Size(432, 190);
+            this.ResultsGroupBox.TabIndex = 3;
+            this.ResultsGroupBox.TabStop = false;
+            this.ResultsGroupBox.Text = "Параметры";
             // 
             // DrawButton
             // 
@@ -140,15 +140,15 @@ namespace MinLMExplorer
             this.DrawButton.UseVisualStyleBackColor = true;
             this.DrawButton.Click += new System.EventHandler(this.DrawButton_Click);
             // 
-            // CalculateBbutton
+            // CalculateButton
             // 
-            this.CalculateBbutton.Location = new System.Drawing.Point(237, 159);
-            this.CalculateBbutton.Name = "CalculateBbutton";
-            this.CalculateBbutton.Size = new System.Drawing.Size(90, 25);
-            this.CalculateBbutton.TabIndex = 28;
-            this.CalculateBbutton.Text = "Рассчитать";
-            this.CalculateBbutton.UseVisualStyleBackColor = true;
-            this.CalculateBbutton.Click += new System.EventHandler(this.CalculateBbutton_Click);
+            this.CalculateButton.Location = new System.Drawing.Point(237, 159);
+            this.CalculateButton.Name = "CalculateButton";
+            this.CalculateButton.Size = new System.Drawing.Size(90, 25);
+            this.CalculateButton.TabIndex = 28;
+            this.CalculateButton.Text = "Рассчитать";
+            this.CalculateButton.UseVisualStyleBackColor = true;
+            this.CalculateButton.Click += new System.EventHandler(this.CalculateButton_Click);
             // 
             // SOSTextBox
             // 
@@ -389,14 +389,14 @@ namespace MinLMExplorer
             this.label1.TabIndex = 3;
             this.label1.Text = "Код завершения расчета";
             // 
-            // TTTtextBox
+            // RetCodeTextBox
             // 
-            this.TTTtextBox.Location = new System.Drawing.Point(146, 110);
-            this.TTTtextBox.Name = "TTTtextBox";
-            this.TTTtextBox.ReadOnly = true;
-            this.TTTtextBox.Size = new System.Drawing.Size(53, 20);
-            this.TTTtextBox.TabIndex = 2;
-            this.TTTtextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.RetCodeTextBox.Location = new System.Drawing.Point(146, 110);
+            this.RetCodeTextBox.Name = "RetCodeTextBox";
+            this.RetCodeTextBox.ReadOnly = true;
+            this.RetCodeTextBox.Size = new System.Drawing.Size(53, 20);
+            this.RetCodeTextBox.TabIndex = 2;
+            this.RetCodeTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // GraphPanel
             // 
@@ -466,14 +466,14 @@ namespace MinLMExplorer
             this.CalculatedColorToolStripStatusLabel.Name = "CalculatedColorToolStripStatusLabel";
             this.CalculatedColorToolStripStatusLabel.Size = new System.Drawing.Size(19, 17);
             this.CalculatedColorToolStripStatusLabel.Text = "    ";
-            this.CalculatedColorToolStripStatusLabel.Click += new System.EventHandler(this.ToggleCalculatedGraph);
+            this.CalculatedColorToolStripStatusLabel.Click += new System.EventHandler(this.ToggleCalculatedGraph_Click);
             // 
             // CalculatedToolStripStatusLabel
             // 
             this.CalculatedToolStripStatusLabel.Name = "CalculatedToolStripStatusLabel";
             this.CalculatedToolStripStatusLabel.Size = new System.Drawing.Size(65, 17);
             this.CalculatedToolStripStatusLabel.Text = " - calculated";
-            this.CalculatedToolStripStatusLabel.Click += new System.EventHandler(this.ToggleCalculatedGraph);
+            this.CalculatedToolStripStatusLabel.Click += new System.EventHandler(this.ToggleCalculatedGraph_Click);
             // 
             // groupBox1
             // 
@@ -506,7 +506,7 @@ namespace MinLMExplorer
             this.Controls.Add(this.MinYLabel);
             this.Controls.Add(this.MaxYLabel);
             this.Controls.Add(this.GraphPanel);
-            this.Controls.Add(this.ResultsGgroupBox);
+            this.Controls.Add(this.ResultsGroupBox);
             this.Controls.Add(this.menuStrip1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
             this.MainMenuStrip = this.menuStrip1;
@@ -515,8 +515,8 @@ namespace MinLMExplorer
             this.Text = "Исследование минимизации по алгоритму Левенберга-Марквардта";
             this.menuStrip1.ResumeLayout(false);
             this.menuStrip1.PerformLayout();
-            this.ResultsGgroupBox.ResumeLayout(false);
-            this.ResultsGgroupBox.PerformLayout();
+            this.ResultsGroupBox.ResumeLayout(false);
+            this.ResultsGroupBox.PerformLayout();
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.groupBox1.ResumeLayout(false);
@@ -530,8 +530,8 @@ namespace MinLMExplorer
         private System.Windows.Forms.MenuStrip menuStrip1;
         private System.Windows.Forms.ToolStripMenuItem FileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
-        private System.Windows.Forms.GroupBox ResultsGgroupBox;
-        private System.Windows.Forms.TextBox TTTtextBox;
+        private System.Windows.Forms.GroupBox ResultsGroupBox;
+        private System.Windows.Forms.TextBox RetCodeTextBox;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox RTextBox;
         private System.Windows.Forms.Label label1;
@@ -563,7 +563,7 @@ namespace MinLMExplorer
         private System.Windows.Forms.TextBox BInitTextBox;
         private System.Windows.Forms.TextBox Y0InitTextBox;
         private System.Windows.Forms.Button DrawButton;
-        private System.Windows.Forms.Button CalculateBbutton;
+        private System.Windows.Forms.Button CalculateButton;
         private System.Windows.Forms.TextBox SOSTextBox;
         private System.Windows.Forms.Label label12;
         private System.Windows.Forms.Label label11;

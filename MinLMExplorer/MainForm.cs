@@ -108,7 +108,7 @@ namespace MinLMExplorer
 
         private void DisplayResults(LMProcessor.Result result)
         {
-            TTTtextBox.Text = result.RetCode.ToString();
+            RetCodeTextBox.Text = result.RetCode.ToString();
             RTextBox.Text = result.R.ToString("f4");
             SOSTextBox.Text = result.SumOfSquares.ToString("f4");
             
@@ -302,7 +302,7 @@ namespace MinLMExplorer
                 DrawGraphWithCurrentCoeffs();
 
                 // No fit ran, so there is no completion code to show.
-                TTTtextBox.Text = string.Empty;
+                RetCodeTextBox.Text = string.Empty;
                 RTextBox.Text = r.ToString("f4");
                 SOSTextBox.Text = sos.ToString("f4");
             }
@@ -402,7 +402,7 @@ namespace MinLMExplorer
                 RecalculateWithInitCoeffs();
         }
 
-        private void CalculateBbutton_Click(object sender, EventArgs e)
+        private void CalculateButton_Click(object sender, EventArgs e)
         {
             RecalculateWithInitCoeffs();
         }
@@ -417,7 +417,7 @@ namespace MinLMExplorer
             ToggleSourceGraph();
         }
 
-        private void ToggleCalculatedGraph(object sender, EventArgs e)
+        private void ToggleCalculatedGraph_Click(object sender, EventArgs e)
         {
             ToggleCalculatedGraph();
         }

@@ -62,7 +62,7 @@ namespace MinLMExplorer.Tests
             {
                 Find<ListBox>(form, "DataListBox").SelectedIndex = 0;
 
-                Assert.True(int.Parse(Find<TextBox>(form, "TTTtextBox").Text) > 0);
+                Assert.True(int.Parse(Find<TextBox>(form, "RetCodeTextBox").Text) > 0);
                 Assert.Equal(1, Number(form, "RTextBox"), 3);
                 Assert.Equal(0, Number(form, "SOSTextBox"), 3);
                 // The starting guess: a step from the first Y (1,0001) to the last (6,4500) centred
@@ -83,7 +83,7 @@ namespace MinLMExplorer.Tests
 
                 Find<ComboBox>(form, "MethodComboBox").SelectedIndex = 1;
 
-                Assert.True(int.Parse(Find<TextBox>(form, "TTTtextBox").Text) > 0);
+                Assert.True(int.Parse(Find<TextBox>(form, "RetCodeTextBox").Text) > 0);
                 AssertCoeffs(form, "TextBox", -3, 0.5, 0.02, 17, 5);
             }
         }
@@ -97,7 +97,7 @@ namespace MinLMExplorer.Tests
                 Find<TextBox>(form, "AInitTextBox").Text = "3.5";
                 Find<TextBox>(form, "Y0InitTextBox").Text = string.Empty;
 
-                Find<Button>(form, "CalculateBbutton").PerformClick();
+                Find<Button>(form, "CalculateButton").PerformClick();
 
                 Assert.Equal("3,5000", Find<TextBox>(form, "AInitTextBox").Text);
                 Assert.Equal("0,0000", Find<TextBox>(form, "Y0InitTextBox").Text);
@@ -107,7 +107,7 @@ namespace MinLMExplorer.Tests
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
                 Find<ListBox>(form, "DataListBox").SelectedIndex = 1;
                 Find<TextBox>(form, "AInitTextBox").Text = "-3.5";
-                Find<Button>(form, "CalculateBbutton").PerformClick();
+                Find<Button>(form, "CalculateButton").PerformClick();
                 Assert.Equal("-3.5000", Find<TextBox>(form, "AInitTextBox").Text);
             }
         }
@@ -127,7 +127,7 @@ namespace MinLMExplorer.Tests
 
                 Find<Button>(form, "DrawButton").PerformClick();
 
-                Assert.Equal(string.Empty, Find<TextBox>(form, "TTTtextBox").Text);
+                Assert.Equal(string.Empty, Find<TextBox>(form, "RetCodeTextBox").Text);
                 Assert.Equal(1, Number(form, "RTextBox"), 3);
                 Assert.Equal(30, Number(form, "SOSTextBox"), 1);
 
