@@ -210,10 +210,10 @@ namespace MinLMExplorer
 
             // The brushes fill the point markers; the pens built from them draw the joining
             // segments.
-            var PenSource = new SolidBrush(Color.DarkGreen);
-            var PenCalculated = new SolidBrush(Color.Red);
-            var pen1 = new Pen(PenSource);
-            var pen2 = new Pen(PenCalculated);
+            var brushSource = new SolidBrush(Color.DarkGreen);
+            var brushCalculated = new SolidBrush(Color.Red);
+            var penSource = new Pen(brushSource);
+            var penCalculated = new Pen(brushCalculated);
             var penMiddle = new Pen(Color.DarkGray);
 
             MaxYLabel.Text = max.ToString("f1");
@@ -237,13 +237,13 @@ namespace MinLMExplorer
                     int y = (int) Math.Round((middle - pt.Y)*ratioY) + GraphPanel.Size.Height/2;
 
                     // Нанесём точку на графике
-                    g.FillRectangle(PenSource, x - 1, y - 1, 3, 3);
+                    g.FillRectangle(brushSource, x - 1, y - 1, 3, 3);
 
                     // Соединим с предыдущей точкой отрезком
                     if (isFirstPoint)
                         isFirstPoint = false;
                     else
-                        g.DrawLine(pen1, prevX, prevY, x, y);
+                        g.DrawLine(penSource, prevX, prevY, x, y);
 
                     prevX = x;
                     prevY = y;
@@ -261,13 +261,13 @@ namespace MinLMExplorer
                     int x = (int) Math.Round(pt.X*ratioX);
                     int y = (int) Math.Round((middle - pt.Y)*ratioY) + GraphPanel.Size.Height/2;
                     // Нанесём точку на графике
-                    g.FillRectangle(PenCalculated, x - 1, y - 1, 3, 3);
+                    g.FillRectangle(brushCalculated, x - 1, y - 1, 3, 3);
 
                     // Соединим с предыдущей точкой отрезком
                     if (isFirstPoint)
                         isFirstPoint = false;
                     else
-                        g.DrawLine(pen2, prevX, prevY, x, y);
+                        g.DrawLine(penCalculated, prevX, prevY, x, y);
 
                     prevX = x;
                     prevY = y;
@@ -275,10 +275,10 @@ namespace MinLMExplorer
             }
 
             penMiddle.Dispose();
-            pen2.Dispose();
-            pen1.Dispose();
-            PenCalculated.Dispose();
-            PenSource.Dispose();
+            penCalculated.Dispose();
+            penSource.Dispose();
+            brushCalculated.Dispose();
+            brushSource.Dispose();
             g.Dispose();
         }
 
