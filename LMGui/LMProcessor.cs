@@ -63,7 +63,7 @@ namespace LMGui
 
         public void function1_fvec(double[] w, double[] fi, object obj)
         {
-            FunctionCoeffs p = MassiveToCoeffs(w);
+            FunctionCoeffs p = ArrayToCoeffs(w);
             for (int i = 0; i < Data.Length; ++i)
                 fi[i] = Data[i].Y - F(p, Data[i].X);
 
@@ -71,7 +71,7 @@ namespace LMGui
 
         public void function1_jac(double[] w, double[] fi, double[,] jac, object obj)
         {
-            FunctionCoeffs p = MassiveToCoeffs(w);
+            FunctionCoeffs p = ArrayToCoeffs(w);
             for (int i = 0; i < Data.Length; ++i)
             {
                 fi[i] = Data[i].Y - F(p, Data[i].X);
@@ -145,7 +145,7 @@ namespace LMGui
 
         private FunctionCoeffs CalculateCoeffs(Pt[] data, Method method, FunctionCoeffs initCoeffs, out alglib.minlmreport rep)
         {
-            double[] massive = CoeffsToMassive(initCoeffs);
+            double[] array = CoeffsToArray(initCoeffs);
             // When all stopping conditions are zero, ALGLIB chooses its own stopping criterion.
             double epsg = 0;
             double epsf = 0;
@@ -157,30 +157,30 @@ namespace LMGui
             {
                 // 0.0001 is the step used to estimate the Jacobian numerically. Only the V method
                 // needs it.
-                alglib.minlmcreatev(Data.Length, massive, 0.0001, out state);
+                alglib.minlmcreatev(Data.Length, array, 0.0001, out state);
                 alglib.minlmsetcond(state, epsg, epsf, epsx, maxits);
                 alglib.minlmoptimize(state, function1_fvec, null, null);
-                alglib.minlmresults(state, out massive, out rep);
+                alglib.minlmresults(state, out array, out rep);
             }
             else
             {
-                alglib.minlmcreatevj(Data.Length, massive, out state);
+                alglib.minlmcreatevj(Data.Length, array, out state);
                 alglib.minlmsetcond(state, epsg, epsf, epsx, maxits);
                 alglib.minlmoptimize(state, function1_fvec, function1_jac, null, null);
-                alglib.minlmresults(state, out massive, out rep);
+                alglib.minlmresults(state, out array, out rep);
             }
 
-            return MassiveToCoeffs(massive);
+            return ArrayToCoeffs(array);
         }
 
-        private double[] CoeffsToMassive(FunctionCoeffs coeffs)
+        private double[] CoeffsToArray(FunctionCoeffs coeffs)
         {
-            // The order Y0, C, A, B, X0 must match MassiveToCoeffs and the Jacobian column order
+            // The order Y0, C, A, B, X0 must match ArrayToCoeffs and the Jacobian column order
             // in function1_jac.
             return new double[] { coeffs.Y0, coeffs.C, coeffs.A, coeffs.B, coeffs.X0 };
         }
 
-        private FunctionCoeffs MassiveToCoeffs(double[] w)
+        private FunctionCoeffs ArrayToCoeffs(double[] w)
         {
             return new FunctionCoeffs()
             {
